@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Documents;
 using System.Windows.Forms;
 using System.Windows.Input;
 using System.Windows.Threading;
@@ -126,6 +127,19 @@ namespace TalveTor.HelpPages
 
         private void PrintButton_Click(object sender, RoutedEventArgs e)
         {
+            L10NUtil.SetCulture();
+            FullSystemReport = SystemReportProvider.GetTextSystemReport(SystemData, CultureInfo.CurrentCulture, false);
+
+            System.Windows.Controls.PrintDialog dialog = new System.Windows.Controls.PrintDialog();
+            if (dialog.ShowDialog() == true)
+            {
+                FlowDocument document = new FlowDocument(new Paragraph(new Run(FullSystemReport)))
+                {
+                    PagePadding = new Thickness(50),
+                    ColumnWidth = dialog.PrintableAreaWidth
+                };
+                dialog.PrintDocument(((IDocumentPaginatorSource)document).DocumentPaginator, Title);
+            }
         }
 
         private void SaveButton_Click(object sender, RoutedEventArgs e)
