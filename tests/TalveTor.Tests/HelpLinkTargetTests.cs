@@ -2,7 +2,6 @@ namespace TalveTor.Tests
 {
     using System;
     using System.IO;
-    using System.Linq;
     using System.Text.RegularExpressions;
     using Xunit;
 
@@ -21,13 +20,18 @@ namespace TalveTor.Tests
             }
 
             string helpContent = Path.Combine(dir, "src", "HelpContent");
-            var targets = Directory.GetFiles(helpContent, "*.xaml")
-                .SelectMany(file => Regex.Matches(File.ReadAllText(file), "CommandParameter=\"([^\"{]+\\.xaml)\"")
-                    .Select(match => Path.GetFileName(file) + " -> " + match.Groups[1].Value))
-                .ToList();
+            int links = 0;
+            foreach (string file in Directory.GetFiles(helpContent, "*.xaml"))
+            {
+                foreach (Match match in Regex.Matches(File.ReadAllText(file), "CommandParameter=\"([^\"{]+\\.xaml)\""))
+                {
+                    links++;
+                    string target = match.Groups[1].Value;
+                    Assert.True(File.Exists(Path.Combine(helpContent, target)), Path.GetFileName(file) + " -> " + target);
+                }
+            }
 
-            Assert.NotEmpty(targets);
-            Assert.All(targets, link => Assert.True(File.Exists(Path.Combine(helpContent, link.Substring(link.IndexOf("-> ") + 3))), link));
+            Assert.NotEqual(0, links);
         }
     }
 }
