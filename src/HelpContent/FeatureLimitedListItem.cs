@@ -29,10 +29,10 @@ namespace TalveTor.HelpContent
         /// <param name="e">The standard event arguments.</param>
         protected override void OnInitialized(System.EventArgs e)
         {
+            base.OnInitialized(e);
+
             // The list item removes itself from its parent list when the required features aren't
-            // supported; if the parent isn't a List, the item stays and is shown anyway. Base
-            // OnInitialized is not called here, so the Initialized event is not raised for this
-            // element.
+            // supported; if the parent isn't a List, the item stays and is shown anyway.
             if (!FeatureLimitedElement.ShowContent(this.FeaturesRequired))
             {
                 List list = this.Parent as List;

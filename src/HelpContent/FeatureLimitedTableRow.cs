@@ -29,9 +29,10 @@ namespace TalveTor.HelpContent
         /// <param name="e">The standard event arguments.</param>
         protected override void OnInitialized(System.EventArgs e)
         {
+            base.OnInitialized(e);
+
             // The row removes itself from its row group when the required features aren't
-            // supported; a row whose parent isn't a TableRowGroup stays visible. Base
-            // OnInitialized is not called, so the Initialized event is not raised for this row.
+            // supported; a row whose parent isn't a TableRowGroup stays visible.
             if (!FeatureLimitedElement.ShowContent(this.FeaturesRequired))
             {
                 TableRowGroup parent = this.Parent as TableRowGroup;

@@ -192,10 +192,8 @@ namespace TalveTor.HelpContent
 
                         paragraph.Inlines.Add(inline);
                         paragraph2.Inlines.Add(inline2);
-                        // The description run is added to the term paragraph; paragraph2 is never
-                        // added to the list item.
-                        paragraph.Inlines.Add(inline2);
                         listItem.Blocks.Add(paragraph);
+                        listItem.Blocks.Add(paragraph2);
 
                         glossaryLists.ListItems.Add(listItem);
                     }

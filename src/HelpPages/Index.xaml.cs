@@ -27,15 +27,13 @@ namespace TalveTor.HelpPages
         {
             InitializeComponent();
 
-            // If several windows are HelpWindow instances, the last one found supplies the pages;
-            // helpWin holds only the last window checked, so it is null when the final window is
-            // not a HelpWindow.
+            // If several windows are HelpWindow instances, the last one found supplies the pages
+            // and is told of navigation failures.
             foreach (Window win in System.Windows.Application.Current.Windows)
             {
-                helpWin = win as HelpWindow;
-
-                if (helpWin != null)
+                if (win is HelpWindow window)
                 {
+                    helpWin = window;
                     this.IndexGrid.DataContext = helpWin.AllPages;
                 }
             }

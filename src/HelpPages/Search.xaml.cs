@@ -38,10 +38,9 @@ namespace TalveTor.HelpPages
 
             foreach (Window win in System.Windows.Application.Current.Windows)
             {
-                helpWin = win as HelpWindow;
-
-                if (helpWin != null)
+                if (win is HelpWindow window)
                 {
+                    helpWin = window;
                     pages = helpWin.AllPages;
                 }
             }
