@@ -184,16 +184,16 @@ namespace TalveTor.HelpContent
                     {
                         var listItem = new ListItem();
 
-                        var paragraph = new Paragraph();
-                        var inline = new Run(gi.Term + "\r");
+                        var termParagraph = new Paragraph();
+                        var termRun = new Run(gi.Term + "\r");
 
-                        var paragraph2 = new Paragraph();
-                        var inline2 = new Run(string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0}\r\n", gi.Description));
+                        var descriptionParagraph = new Paragraph();
+                        var descriptionRun = new Run(string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0}\r\n", gi.Description));
 
-                        paragraph.Inlines.Add(inline);
-                        paragraph2.Inlines.Add(inline2);
-                        listItem.Blocks.Add(paragraph);
-                        listItem.Blocks.Add(paragraph2);
+                        termParagraph.Inlines.Add(termRun);
+                        descriptionParagraph.Inlines.Add(descriptionRun);
+                        listItem.Blocks.Add(termParagraph);
+                        listItem.Blocks.Add(descriptionParagraph);
 
                         glossaryLists.ListItems.Add(listItem);
                     }

@@ -93,13 +93,12 @@ namespace TalveTor.HelpPages
         {
             // Assumes every list item is a BaseHelpContentPage; any other item type throws an
             // invalid cast here.
-            foreach (BaseHelpContentPage i in IndexListView.Items)
+            foreach (BaseHelpContentPage helpPage in IndexListView.Items)
             {
-                System.Windows.Controls.Page p = i;
-                if (BaseHelpContentPage.PagesEqual(page, p))
+                if (BaseHelpContentPage.PagesEqual(page, helpPage))
                 {
-                    IndexListView.SelectedItem = i;
-                    IndexListView.ScrollIntoView(i);
+                    IndexListView.SelectedItem = helpPage;
+                    IndexListView.ScrollIntoView(helpPage);
                     IndexListView.Focus();
                     break;
                 }
@@ -112,14 +111,14 @@ namespace TalveTor.HelpPages
         /// </summary>
         private void SelectItem()
         {
-            foreach (BaseHelpContentPage i in IndexListView.Items)
+            foreach (BaseHelpContentPage helpPage in IndexListView.Items)
             {
-                if (i.Topic == selectedItem)
+                if (helpPage.Topic == selectedItem)
                 {
-                    IndexListView.SelectedItem = i;
-                    IndexListView.ScrollIntoView(i);
+                    IndexListView.SelectedItem = helpPage;
+                    IndexListView.ScrollIntoView(helpPage);
                     IndexListView.Focus();
-                    SelectedItemContent.Content = i;
+                    SelectedItemContent.Content = helpPage;
                     break;
                 }
             }

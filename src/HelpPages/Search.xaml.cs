@@ -78,10 +78,9 @@ namespace TalveTor.HelpPages
             {
                 foreach (BaseHelpContentPage page in this.pages)
                 {
-                    Page p = page;
-                    if (p != null)
+                    if (page != null)
                     {
-                        if (SearchPage(p))
+                        if (SearchPage(page))
                         {
                             searchResultpages.Add(page);
                         }
@@ -224,12 +223,11 @@ namespace TalveTor.HelpPages
                                 if (cursor.GetPointerContext(LogicalDirection.Forward) == TextPointerContext.Text)
                                 {
                                     var line = cursor.GetTextInRun(LogicalDirection.Forward).ToLower(CultureInfo.CurrentUICulture);
-                                    var tmpxc = StringComparison.CurrentCultureIgnoreCase;
                                     // Run text and term are both lower-case, yet the compare also
                                     // ignores case. Example: "Disk Status" becomes "disk status",
                                     // term "status" is found at 5, and the cursor moves to 5 then
                                     // 11.
-                                    int indexInRun = line.IndexOf(CurrentSearchTerm, tmpxc);
+                                    int indexInRun = line.IndexOf(CurrentSearchTerm, StringComparison.CurrentCultureIgnoreCase);
                                     if (indexInRun >= 0)
                                     {
                                         cursor = cursor.GetPositionAtOffset(indexInRun);

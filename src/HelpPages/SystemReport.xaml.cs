@@ -145,8 +145,7 @@ namespace TalveTor.HelpPages
         private void SaveButton_Click(object sender, RoutedEventArgs e)
         {
             string savedCultureName = CultureInfo.CurrentCulture.Name;
-            // Formatting a fixed string only gives the default name "SystemReport".
-            SaveFileName = string.Format(CultureInfo.CurrentCulture, "SystemReport");
+            SaveFileName = "SystemReport";
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
                 // Sets the thread culture before the localized report is built, so the report text
